@@ -29,8 +29,7 @@ namespace SmartForm.Controllers.Api
         [Route("get/menu")]
         public ActionResult GetParentMenu(string id)
         {
-            // Throws if the session has no "nik", e.g. after the session expires.
-            var nik = Session["nik"].ToString();
+            var nik = Session["nik"]?.ToString();
             // A missing "no_id" becomes 0 through Convert.ToInt32(null), so the lookup runs with
             // org 0 instead of failing.
             var org_id = Convert.ToInt32(Session["no_id"]);

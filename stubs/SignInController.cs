@@ -1,4 +1,4 @@
-// Stand-in for the larger program's sign-in: puts the user into the session.
+// Stand-in for the sign-in: puts the user into the session.
 using System.Web.Mvc;
 
 namespace SmartForm.Controllers

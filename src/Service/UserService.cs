@@ -8,6 +8,10 @@ namespace ItServiceV1.Service.SmartForm
     {
         public ResultModel<List<MenuMasterViewModel>> GetParent(string nik, int org_id, string id)
         {
+            if (nik == null)
+            {
+                return new ResultModel<List<MenuMasterViewModel>> { Message = "Not signed in" };
+            }
             return RefQuestionaireService.Read<MenuMasterViewModel>("Menu", m => m.Attribute("ParentId") == null
                 && (string)m.Attribute("AppId") == id
                 && ((string)m.Attribute("Nik") == nik || (int?)m.Attribute("OrgId") == org_id));
